@@ -2,8 +2,6 @@
  * Paints a real BrandMark into a bitmap and reads its pixels; at 96 DPI the logo is 28 pixels.
  * AppBrand is static, so the tests stay in one class.
  */
-using MelsaZa;
-
 namespace MelsaZa.Tests;
 
 public class BrandMarkTests
